@@ -19,14 +19,14 @@ public class StoreReviewController : MonoBehaviour {
 	public bool requestReview(){
 		int result = 0;
 		try {
+			result = _UnityStoreReviewControllerRequestReview();
+		}
+		catch (System.Exception) {
             if (debugText!=null ) {
                 debugText.text = "This platform does not support SKStoreReviewController";
 			}		
-		}
-		catch (System.Exception) {
 			Debug.Log ("This platform/system does not support SKStoreReviewController.");
         }
-		// result is never changed here, so this always reports that no prompt was shown.
 		return result == 1;
 	}
 	
